@@ -1,0 +1,21 @@
+namespace TalneTor.Revit.ExcelReader.Utils
+{
+    class Argument<T> : IArgument<T>
+    {
+        private T _value;
+
+        public Argument(T value)
+        {
+            _value = value;
+        }
+
+        /// <summary>
+        /// Explicit implementation: Value is reachable only through an IArgument&lt;T&gt;
+        /// reference.
+        /// </summary>
+        T IArgument<T>.Value
+        {
+            get { return _value; }
+        }
+    }
+}

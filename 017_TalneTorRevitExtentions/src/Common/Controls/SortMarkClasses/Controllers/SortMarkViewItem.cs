@@ -1,0 +1,24 @@
+namespace TalneTor.Revit.Extentions.Common.Controls.SortMarkClasses.Controllers;
+
+public class SortMarkViewItem
+{
+    /// <summary>
+    /// Every value is an unchecked string and may be null.
+    /// </summary>
+    public string CurrentMark { get; set; }
+    public string NewMark { get; set; }
+    public string SortMarkId { get; set; }
+    public string LastSortMarkId { get; set; }
+    
+    public string CalculatedSortMarkId { get; set; }
+    public string LastCalculatedSortMarkId { get; set; }
+    
+    /// <summary>
+    /// Null properties print as nothing after their label, since interpolation renders null as
+    /// empty text.
+    /// </summary>
+    public override string ToString()
+    {
+        return $"CurrentMark : {CurrentMark}, New Mark : {NewMark}, Sort Mark Id : {SortMarkId}, Last Sort Mark Id : {LastSortMarkId}, Calculated Index : {CalculatedSortMarkId}, Last Calculated Index : {LastCalculatedSortMarkId}";
+    }
+}
