@@ -1,0 +1,7 @@
+namespace TalneTor.BimCore.Enums
+{
+    public enum ParameterSource
+    {
+        Shared,
+    }
+}

@@ -1,0 +1,7 @@
+namespace TalneTor.Revit.ExcelReader.Utils
+{
+    interface IArgument<T>
+    {
+        T Value { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace TalneTor.GeometryAnalyzer.Models;
+
+public class CutInfo {
+}
+
+public class FaceInfo {
+}

@@ -1,0 +1,7 @@
+namespace TalneTor.Common.ValueProviders.Interfaces
+{
+    public interface IValueProvider<in TIn, out TOut>
+    {
+        TOut Provide(TIn item);
+    }
+}
