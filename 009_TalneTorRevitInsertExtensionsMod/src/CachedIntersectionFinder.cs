@@ -3,7 +3,6 @@ using System.Linq;
 using TalneTor.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Rules;
 using TalneTor.Revit.InsertExtensions.Model.Base;
 using TalneTor.Revit.InsertExtensions.Searching.ElementSearchers;
-using TalneTor.Revit.UnitUtilities;
 using Autodesk.Revit.DB;
 using ElementData = System.Tuple<Autodesk.Revit.DB.Element, Autodesk.Revit.DB.Transform, Autodesk.Revit.DB.Line, Autodesk.Revit.DB.XYZ, Autodesk.Revit.DB.Line>;
 using ElementDataLight = System.Tuple<Autodesk.Revit.DB.Element, Autodesk.Revit.DB.Transform>;

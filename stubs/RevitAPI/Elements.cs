@@ -27,15 +27,52 @@ namespace Autodesk.Revit.DB
         public ElementId Id { get; internal set; }
         public string UniqueId { get; internal set; }
         public Document Document { get; internal set; }
+        public Location Location { get; set; }
+    }
+
+    public class Location
+    {
+    }
+
+    public class LocationCurve : Location
+    {
+        public Curve Curve { get; set; }
     }
 
     public class FamilySymbol : Element
     {
     }
 
+    public class View : Element
+    {
+    }
+
+    public class DimensionType : Element
+    {
+    }
+
+    public class IndependentTag : Element
+    {
+    }
+
+    public class Dimension : Element
+    {
+        public View View { get; internal set; }
+        public Curve Curve { get; internal set; }
+        public ReferenceArray References { get; internal set; }
+        public DimensionType DimensionType { get; set; }
+    }
+
     public class Document
     {
         private readonly List<Element> _elements = new List<Element>();
+
+        public Creation.Document Create { get; }
+
+        public Document()
+        {
+            Create = new Creation.Document(this);
+        }
 
         public T Add<T>(T element) where T : Element
         {
@@ -68,5 +105,23 @@ namespace Autodesk.Revit.DB
 
         public IEnumerator<Element> GetEnumerator() => _elements.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+}
+
+namespace Autodesk.Revit.Creation
+{
+    public class Document
+    {
+        private readonly DB.Document _document;
+
+        internal Document(DB.Document document)
+        {
+            _document = document;
+        }
+
+        public DB.Dimension NewDimension(DB.View view, DB.Line line, DB.ReferenceArray references, DB.DimensionType dimensionType)
+        {
+            return _document.Add(new DB.Dimension { View = view, Curve = line, References = references, DimensionType = dimensionType });
+        }
     }
 }

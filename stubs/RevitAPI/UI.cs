@@ -18,6 +18,7 @@ namespace Autodesk.Revit.UI
     public class UIDocument
     {
         public Document Document { get; }
+        public View ActiveView { get; set; }
 
         public UIDocument(Document document)
         {

@@ -1,6 +1,5 @@
 using TalneTor.Geometry.Extensions;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Structure;
 using System.Collections.Generic;
 using TalneTor.Revit.FramingDimensioning.BusinessLogic.Measure.Enums;
 

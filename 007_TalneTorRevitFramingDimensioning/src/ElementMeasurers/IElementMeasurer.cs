@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Autodesk.Revit.DB;
+
+namespace TalneTor.BimCore.ElementMeasurers
+{
+    public interface IElementMeasurer<T>
+    {
+        IEnumerable<Dimension> Measure(T item);
+    }
+}

@@ -1,0 +1,8 @@
+namespace TalneTor.Revit.FramingDimensioning.BusinessLogic.Measure.Enums
+{
+    public enum MeasurementCategory
+    {
+        None,
+        Sloped,
+    }
+}
