@@ -1,4 +1,3 @@
-using TalneTor.CncUtils.ExportDestination.ViewModel;
 using System.Windows;
 using TalneTor.CommonControls;
 using TalneTor.Common;

@@ -26,3 +26,60 @@ namespace Autodesk.Revit.UI
         }
     }
 }
+
+namespace Autodesk.Revit.UI
+{
+    public enum Result { Succeeded, Failed, Cancelled }
+
+    public enum DockPosition { Top, Left, Right, Bottom, Tabbed, Floating }
+
+    public class DockablePaneId
+    {
+        public Guid Guid { get; }
+
+        public DockablePaneId(Guid guid)
+        {
+            Guid = guid;
+        }
+    }
+
+    public class DockablePaneState
+    {
+        public DockPosition DockPosition { get; set; }
+        public Rectangle FloatingRectangle { get; private set; }
+
+        public void SetFloatingRectangle(Rectangle rectangle)
+        {
+            FloatingRectangle = rectangle;
+        }
+    }
+
+    public class DockablePaneProviderData
+    {
+        public System.Windows.FrameworkElement FrameworkElement { get; set; }
+        public DockablePaneState InitialState { get; } = new DockablePaneState();
+        public bool VisibleByDefault { get; set; }
+    }
+
+    public interface IDockablePaneProvider
+    {
+        void SetupDockablePane(DockablePaneProviderData data);
+    }
+
+    public interface IExternalApplication
+    {
+        Result OnStartup(UIControlledApplication application);
+        Result OnShutdown(UIControlledApplication application);
+    }
+
+    /// <summary>
+    /// Registration asks the provider for its pane data at once, as the host does.
+    /// </summary>
+    public class UIControlledApplication
+    {
+        public void RegisterDockablePane(DockablePaneId id, string title, IDockablePaneProvider provider)
+        {
+            provider.SetupDockablePane(new DockablePaneProviderData());
+        }
+    }
+}

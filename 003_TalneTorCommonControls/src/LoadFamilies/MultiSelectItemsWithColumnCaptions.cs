@@ -6,7 +6,7 @@ namespace TalneTor.CommonControls.LoadFamilies;
 
 public class MultiSelectItemsWithColumnCaptions<T> : BindableBase
 {
-    private List<MultiSelectItemModel<T>> _items = [];
+    private List<SelectItemModel<T>> _items = [];
     /// <summary>
     /// The captions raise no change notification, so set them before binding.
     /// </summary>
@@ -16,6 +16,6 @@ public class MultiSelectItemsWithColumnCaptions<T> : BindableBase
     /// <summary>
     /// Only replacing the whole list raises a change; adding to or removing from it raises nothing.
     /// </summary>
-    public List<MultiSelectItemModel<T>> Items { get => _items; set { _items = value; OnPropertyChanged("Items"); } }
+    public List<SelectItemModel<T>> Items { get => _items; set { _items = value; OnPropertyChanged("Items"); } }
     public event PropertyChangedEventHandler PropertyChanged;
 }

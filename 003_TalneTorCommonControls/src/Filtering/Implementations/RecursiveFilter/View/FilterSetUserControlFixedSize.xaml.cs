@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 
-using TalneTor.CommonControls.Filtering.Abstract;
 
 namespace TalneTor.CommonControls.Filtering.Implementations.RecursiveFilter.View
 {

@@ -1,0 +1,12 @@
+namespace TalneTor.CommonControls.UI.DialogService;
+
+public enum MessageDialogIcon
+{
+    None,
+    Information,
+    Success,
+    Warning,
+    Error,
+    Question,
+    Exclamation,
+}

@@ -1,0 +1,8 @@
+namespace TalneTor.Wpf.Common;
+
+/// <summary>
+/// Constructed by the Preloader so this library's types are loaded.
+/// </summary>
+public class Preload
+{
+}

@@ -1,0 +1,5 @@
+namespace TalneTor.TreeListViewControl.TreeListViewCustom;
+
+public class TextChangedBehavior
+{
+}

@@ -1,0 +1,5 @@
+namespace TalneTor.HelpWindow.ToolTipModlessWindow;
+
+public class HelpItem
+{
+}
