@@ -2,24 +2,15 @@ using System;
 using TalneTor.CncUtils.Cnc;
 using TalneTor.CncUtils.Cnc.BTLxXml;
 using TalneTor.Common.ValueProviders.Interfaces;
-using TalneTor.CncUtils.Cnc.ETypes;
 using BTLxXml = TalneTor.CncUtils.Cnc.BTLxXml;
 using TalneTor.ElementExtentions;
 using TalneTor.GeometryAnalyzer.GeometryParsers.BrickParsers;
 using TalneTor.BimCore;
-using TalneTor.Repository;
 using Element = Autodesk.Revit.DB.Element;
 using Autodesk.Revit.DB;
-using TalneTor.CollectionExtensions;
 using System.Xml.Serialization;
 using TalneTor.CncWood.Service.CncDataFormat.Abstract;
 using TalneTor.CncWood.Service.CncDataFormat.Implementations.Btlx;
-using TalneTor.Revit.Extentions.ElementUtilities.FramingDataExtraction;
-using TalneTor.Revit.Extentions.MaterialsProcessing;
-
-using Label = TalneTor.CncUtils.Cnc.Label;
-using TextStyles = TalneTor.CncUtils.Cnc.TextStyles;
-using TalneTor.GeometryAnalyzer.GeometryAnalyzing;
 
 namespace TalneTor.CncWood.Service.CncDataFormat.Implementations.Btlx
 {

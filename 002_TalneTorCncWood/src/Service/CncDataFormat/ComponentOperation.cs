@@ -1,0 +1,6 @@
+namespace TalneTor.CncWood.Service.CncDataFormat
+{
+    public class ComponentOperation
+    {
+    }
+}

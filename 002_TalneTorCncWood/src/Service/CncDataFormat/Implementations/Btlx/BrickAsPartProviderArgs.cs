@@ -1,0 +1,22 @@
+using TalneTor.CncWood.Service.Frame.LayeredFrame.Parsed;
+using TalneTor.GeometryAnalyzer.GeometryParsers.BrickParsers;
+
+namespace TalneTor.CncWood.Service.CncDataFormat.Implementations.Btlx
+{
+    /// <summary>
+    /// Inputs for exporting one brick as a part, with its host and layer.
+    /// </summary>
+    public class BrickAsPartProviderArgs
+    {
+        public IParsedHost Frame { get; set; }
+        public IParsedLayer Layer { get; set; }
+        public IParsedBrick Brick { get; set; }
+
+        public BrickAsPartProviderArgs(IParsedHost frame, IParsedLayer layer, IParsedBrick brick)
+        {
+            Frame = frame;
+            Layer = layer;
+            Brick = brick;
+        }
+    }
+}

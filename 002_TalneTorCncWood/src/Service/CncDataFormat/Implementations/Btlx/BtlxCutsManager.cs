@@ -1,0 +1,6 @@
+namespace TalneTor.CncWood.Service.CncDataFormat.Implementations.Btlx
+{
+    public class BtlxCutsManager
+    {
+    }
+}
