@@ -26,7 +26,6 @@ namespace Autodesk.Revit.DB
     {
         public ElementId Id { get; internal set; }
         public string UniqueId { get; internal set; }
-        public Document Document { get; internal set; }
         public Location Location { get; set; }
     }
 
@@ -78,7 +77,6 @@ namespace Autodesk.Revit.DB
         {
             element.Id = new ElementId(_elements.Count + 1);
             element.UniqueId = Guid.NewGuid().ToString();
-            element.Document = this;
             _elements.Add(element);
             return element;
         }

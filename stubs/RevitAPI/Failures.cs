@@ -1,5 +1,4 @@
 // Stand-in for Revit's API (a host program, not rebuilt): the failure API a failures preprocessor sees.
-using System;
 using System.Collections.Generic;
 
 namespace Autodesk.Revit.DB
@@ -10,7 +9,6 @@ namespace Autodesk.Revit.DB
 
     public class FailureDefinitionId
     {
-        public Guid Guid { get; } = Guid.NewGuid();
     }
 
     public static class BuiltInFailures

@@ -116,14 +116,8 @@ namespace Autodesk.Revit.DB
 
     public class Rectangle
     {
-        public int Left { get; }
-        public int Top { get; }
-        public int Right { get; }
-        public int Bottom { get; }
-
         public Rectangle(int left, int top, int right, int bottom)
         {
-            (Left, Top, Right, Bottom) = (left, top, right, bottom);
         }
     }
 

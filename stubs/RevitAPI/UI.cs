@@ -35,22 +35,16 @@ namespace Autodesk.Revit.UI
 
     public class DockablePaneId
     {
-        public Guid Guid { get; }
-
         public DockablePaneId(Guid guid)
         {
-            Guid = guid;
         }
     }
 
     public class DockablePaneState
     {
         public DockPosition DockPosition { get; set; }
-        public Rectangle FloatingRectangle { get; private set; }
-
         public void SetFloatingRectangle(Rectangle rectangle)
         {
-            FloatingRectangle = rectangle;
         }
     }
 
