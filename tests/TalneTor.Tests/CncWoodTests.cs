@@ -41,7 +41,7 @@ public class CncWoodTests
     }
 
     [Fact]
-    public void BrickBecomesAPartWithItsBeamSizesOrNull()
+    public void BrickBecomesAPartWithItsBeamSizesOrAnError()
     {
         var provider = new BrickAsPartProvider(null, new BtlxCutsManager(), new PartProviderHelper());
         Host host = new Host(), layer = new Host();
@@ -51,6 +51,7 @@ public class CncWoodTests
         Assert.Same(brick, part.ParsedBrick);
         Assert.Same(host, part.ParsedHost);
         Assert.Same(layer, part.ParsedLayer);
-        Assert.Null(provider.Provide(new BrickAsPartProviderArgs(host, layer, new Brick(null))));
+        var error = Assert.Throws<System.InvalidOperationException>(() => provider.Provide(new BrickAsPartProviderArgs(host, layer, new Brick(null))));
+        Assert.IsType<System.NullReferenceException>(error.InnerException);
     }
 }

@@ -42,8 +42,8 @@ namespace TalneTor.CncWood.Service.CncDataFormat.Implementations.Btlx
                 TalneTor.CncWood.Service.Frame.LayeredFrame.Parsed.IParsedLayer layer,
                 IParsedBrick parsedBrick)
         {
-            // Any exception while building or linking the part is swallowed, so callers get null
-            // instead of an error and must check for it.
+            // An exception while building or linking the part reaches the caller as the inner one of an
+            // InvalidOperationException, so the export does not miss the part silently.
             try
             {
                 var part = _partProcessingHelper.CreateBeamPart(parsedHost, layer, parsedBrick.ParsedBeam);
@@ -58,8 +58,8 @@ namespace TalneTor.CncWood.Service.CncDataFormat.Implementations.Btlx
             }
             catch (System.Exception err)
             {
+                throw new InvalidOperationException("The BTLx part of a brick could not be built.", err);
             }
-            return null;
 
         }
 
