@@ -32,7 +32,8 @@ namespace TalneTor.BimTreeCore.UI.QuickHide.Views
             DataContext = bimModel;
 
             // With ParentView set, ViewLoaded is skipped here; the Loaded handler can still call
-            // it once the page loads.
+            // it once the page loads. Without it, ViewLoaded runs here and the handler is detached.
+            if(bimModel.ParentView is null) Loaded -= MainView_Loaded;
             if(bimModel.ParentView is null) ((QuickHideRepresenterModel)DataContext).ViewLoaded();
         }
 
