@@ -33,8 +33,11 @@ namespace TalneTor.BimTreeCore.UI.QuickHide.Views
 
             // With ParentView set, ViewLoaded is skipped here; the Loaded handler can still call
             // it once the page loads. Without it, ViewLoaded runs here and the handler is detached.
-            if(bimModel.ParentView is null) Loaded -= MainView_Loaded;
-            if(bimModel.ParentView is null) ((QuickHideRepresenterModel)DataContext).ViewLoaded();
+            if(bimModel.ParentView is null)
+            {
+                Loaded -= MainView_Loaded;
+                ((QuickHideRepresenterModel)DataContext).ViewLoaded();
+            }
         }
 
         // SubscribePage to page loaded.
