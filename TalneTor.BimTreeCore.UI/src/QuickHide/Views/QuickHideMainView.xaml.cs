@@ -36,7 +36,7 @@ namespace TalneTor.BimTreeCore.UI.QuickHide.Views
             if(bimModel.ParentView is null)
             {
                 Loaded -= MainView_Loaded;
-                ((QuickHideRepresenterModel)DataContext).ViewLoaded();
+                bimModel.ViewLoaded();
             }
         }
 

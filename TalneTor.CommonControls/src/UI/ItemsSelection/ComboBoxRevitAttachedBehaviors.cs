@@ -6,16 +6,15 @@ namespace TalneTor.CommonControls.UI.ItemsSelection
     public static class ComboBoxRevitAttachedBehaviors
     {
         public static DependencyProperty LoadedCommandProperty =
-            DependencyProperty.RegisterAttached("LoadedCommand", typeof(ICommand), typeof(ComboBoxRevitAttachedBehaviors), new PropertyMetadata(null, new PropertyChangedCallback(OnLoadedCommandChanged)));
+            DependencyProperty.RegisterAttached("LoadedCommand", typeof(ICommand), typeof(ComboBoxRevitAttachedBehaviors), new PropertyMetadata(null, OnLoadedCommandChanged));
 
         private static void OnLoadedCommandChanged(DependencyObject depObj, DependencyPropertyChangedEventArgs e)
         {
             var element = depObj as FrameworkElement;
             // Non-FrameworkElement targets and null or non-command values are ignored; each new
             // command value adds another one-shot handler.
-            if(element != null && e.NewValue is ICommand)
+            if(element != null && e.NewValue is ICommand command)
             {
-                var command = e.NewValue as ICommand;
                 element.Loaded += OnElementLoaded(element, command);
             }
         }
@@ -30,11 +29,11 @@ namespace TalneTor.CommonControls.UI.ItemsSelection
             // Declared before assignment so the lambda can refer to itself when removing the
             // subscription.
             RoutedEventHandler handler = null;
-            handler = new RoutedEventHandler((o, args) =>
+            handler = (o, args) =>
             {
                 command.Execute(frameworkElement);
                 frameworkElement.Loaded -= handler;
-            });
+            };
             return handler;
         }
 
