@@ -25,10 +25,7 @@ namespace Autodesk.Revit.UI
             Document = document;
         }
     }
-}
 
-namespace Autodesk.Revit.UI
-{
     public enum Result { Succeeded, Failed, Cancelled }
 
     public enum DockPosition { Top, Left, Right, Bottom, Tabbed, Floating }
